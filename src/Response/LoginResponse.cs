@@ -92,10 +92,9 @@ namespace RFInterfaceModel.Response {
             userName = "";
             userRoleID = "0";
             // Both shift times default to the local clock at construction, so an unfilled reply
-            // shows a zero-length shift starting now. The two calls read the clock separately and
-            // can differ by a second at a boundary.
+            // shows a zero-length shift starting now.
             beginTime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            endTime = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            endTime = beginTime;
         }
     }
 }
