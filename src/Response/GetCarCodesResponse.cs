@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using RFInterfaceModel.Response;
 
 namespace RFInterfaceModel.Response
 {
